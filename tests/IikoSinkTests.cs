@@ -25,18 +25,21 @@ public class IikoSinkTests
     }
 
     [Fact]
-    public void ErrorsKeepTheirExceptionAndOtherLevelsFallThroughToWarn()
+    public void ErrorsAndFatalsKeepTheirExceptionAndOtherLevelsFallThroughToWarn()
     {
         var lines = HostLogLines(null, log =>
         {
             log.Error(new InvalidOperationException("Offline"), "Order {Order} not sent", 7);
             log.Error("No printer");
-            log.Fatal("Stopping");
+            log.Fatal(new InvalidOperationException("Crashed"), "Stopping");
+            log.Fatal("Stopped");
+            log.Warning("Low paper");
         });
 
         Assert.Equal(new[]
         {
-            "ERROR Order 7 not sent", "System.InvalidOperationException: Offline", "ERROR No printer", "WARN Stopping",
+            "ERROR Order 7 not sent", "System.InvalidOperationException: Offline", "ERROR No printer",
+            "ERROR Stopping", "System.InvalidOperationException: Crashed", "ERROR Stopped", "WARN Low paper",
         }, lines);
     }
 }

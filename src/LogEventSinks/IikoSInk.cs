@@ -21,21 +21,20 @@ namespace Plugin.Extension.LogEventSinks
             var logMsg = logEvent.RenderMessage(_formatProvider);
 
             // The exception check must come before the plain Error branch, or errors would lose
-            // their exception.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // their exception. Fatal events are logged as errors too.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(logMsg, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(logMsg);
                 return;
             }
 
-            // Only Information maps to Info; Verbose, Debug, Warning and Fatal all fall through to
-            // Warn.
+            // Only Information maps to Info; Verbose, Debug and Warning all fall through to Warn.
             if (logEvent.Level == LogEventLevel.Information)
             {
                 PluginContext.Log.Info(logMsg);
